@@ -2,7 +2,7 @@ using UnityEngine;
 [System.Serializable]
 public class DestroyGameObject : MonoBehaviour {
 	
-	void Main () {
+	void Start () {
 		// Removes this whole object three seconds after this call.
 		Destroy (gameObject, 3);
 	}

@@ -13,7 +13,7 @@ public class ToggleGUI : MonoBehaviour {
     
 		void OnTriggerEnter (Collider other)
 		{
-				OnGUI ();
+				visible = true;
 		}
     
 		void OnGUI ()

@@ -1,5 +1,5 @@
-// A stand-in for the Unity engine, which can't run here: the members that src/ and the example
-// call, and the frame loop. Sound and GUI drawing print a line each.
+// A stand-in for the Unity engine: the members that src/ and the example call, and the frame
+// loop. Sound and GUI drawing print a line each.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -18,12 +18,14 @@ namespace UnityEngine {
 		List<Component> components = new();
 		public Transform transform;
 		internal bool started; internal float? destroyAt;
+		internal static string message;
 
 		public GameObject(string name) { this.name = name; transform = AddComponent<Transform>(); scene.Add(this); }
 		public T AddComponent<T>() where T : Component, new() { var c = new T { gameObject = this }; components.Add(c); return c; }
 		public Component GetComponent(Type type) => components.Find(type.IsInstanceOfType);
 		// Calls the method of that name, private or not, on each component that has one.
 		public void SendMessage(string methodName, params object[] args) {
+			message = methodName;
 			foreach (var c in components)
 				c.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(c, args);
 		}
@@ -62,8 +64,9 @@ namespace UnityEngine {
 	public class Event { public static Event current = new(); public Vector2 mousePosition; }
 	public static class Screen { public static bool showCursor = true; }
 	public static class GUI {
-		public static void DrawTexture(Rect position, Texture2D image) => Console.WriteLine($"draw {image.name} {position}");
-		public static void Box(Rect position, Texture2D image) => Console.WriteLine($"box {image.name} {position}");
+		static void Print(string line) => Console.WriteLine(GameObject.message == "OnGUI" ? line : throw new ArgumentException("GUI call outside OnGUI"));
+		public static void DrawTexture(Rect position, Texture2D image) => Print($"draw {image.name} {position}");
+		public static void Box(Rect position, Texture2D image) => Print($"box {image.name} {position}");
 	}
 	public static class Time { public static float time; }
 
@@ -83,7 +86,7 @@ namespace UnityEngine {
 		public static void Frame(IEnumerable<string> held) {
 			(Input.before, Input.now) = (Input.now, new(held));
 			foreach (var g in GameObject.scene)
-				if (!g.started) { g.started = true; g.SendMessage("Main"); g.SendMessage("Start"); }
+				if (!g.started) { g.started = true; g.SendMessage("Start"); }
 			foreach (var message in new[] { "Update", "LateUpdate", "OnGUI" })
 				GameObject.scene.ForEach(g => g.SendMessage(message));
 			Time.time += 0.5f;

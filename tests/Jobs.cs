@@ -28,5 +28,5 @@ public class Jobs {
 	[Fact] public void Shell() => Check("\n\n\n\n\n\n", "", "", "", "", "t=2.5 .*Shell", "t=3 (?!.*Shell)");
 
 	[Fact]
-	public void Pause() => Assert.Equal([1, 1, 2, 0], Check("p\n\nenter\np\n")[..4].Select(f => Regex.Matches(f, @"box PauseScreen \(0, 0, 1300, 900\)").Count));
+	public void Pause() => Assert.Equal([1, 1, 1, 0, 1], Check("p\n\nenter\np\nenter\n")[..5].Select(f => Regex.Matches(f, @"box PauseScreen \(0, 0, 1300, 900\)").Count));
 }
