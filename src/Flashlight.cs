@@ -3,10 +3,8 @@ using UnityEngine;
 public class Flashlight : MonoBehaviour {
 
 		void Update () {
-				// Reset every frame, so this is always true; f just inverts light.enabled.
-				var toggle = true;
 				if (Input.GetKeyDown ("f")) {
-						if (light.enabled == toggle) {
+						if (light.enabled) {
 								light.enabled = false;
 						} else {
 								light.enabled = true;
