@@ -1,8 +1,8 @@
 using UnityEngine;
 [System.Serializable]
 public class ToggleGUI : MonoBehaviour {
-		public object visible;
-		public object windowRect;
+		public bool visible;
+		public Rect windowRect;
 		public Texture2D PauseTexture;
 
 		void Start ()
@@ -18,8 +18,8 @@ public class ToggleGUI : MonoBehaviour {
     
 		void OnGUI ()
 		{
-				if (visible is bool && (bool)visible) {
-						GUI.Box ((Rect)windowRect, PauseTexture);
+				if (visible) {
+						GUI.Box (windowRect, PauseTexture);
 				}
 		}
 	
@@ -27,8 +27,7 @@ public class ToggleGUI : MonoBehaviour {
 		void Update ()
 		{
 				if (Input.GetKeyDown (KeyCode.P)) {
-						// A null or non-bool value counts as hidden, so P then shows the picture.
-						visible = !(visible is bool && (bool)visible);
+						visible = !visible;
 				}
 		}
 	
